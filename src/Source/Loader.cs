@@ -19,8 +19,7 @@ namespace NoDustParticles
         {
             Logger = Log;
             Logger.LogMessage("Loading " + MODNAME);
-            var harmony = new Harmony(MODNAME);
-            harmony.PatchAll(typeof(DustPatches));
+            new Harmony(MODNAME).PatchAll(typeof(DustPatches));
             Logger.LogMessage("Loaded " + MODNAME);
         }
     }
